@@ -1,4 +1,3 @@
-using System.Data.Entity;
 using System.Windows;
 
 namespace ADO.NET_EntityDataModel_Binding

@@ -6,7 +6,7 @@ namespace ADO.NET_EntityDataModel_Binding
   public class Order
   {
     public int Id {get;set;}
-    public System.DateTime Dt {get;set;}
+    public DateTime Dt {get;set;}
     public string CustomerName {get;set;}
     /// <summary>
     /// Virtual so Entity Framework can lazy-load the lines on first access.

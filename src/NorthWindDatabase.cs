@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity;
-using System.Windows;
 
 namespace ADO.NET_EntityDataModel_Binding
 {
